@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Linq;
 using Xunit;
 
@@ -24,6 +23,7 @@ namespace simpleChkList
         public void TickingASectionReadsBackAndNotifies()
         {
             var section = new MainViewModel().Sections[3];
+            // Set while nothing listens: must not throw.
             section.IsChecked = true;
             var raised = new List<string>();
             section.PropertyChanged += (s, e) => raised.Add(e.PropertyName);
